@@ -29,7 +29,7 @@ namespace EmvMenu
             /// The XML element stays "BotShu", so renaming this field does not change the settings
             /// file format.
             /// </summary>
-            [System.Xml.Serialization.XmlElement("BotShu")]
+            [System.Xml.Serialization.XmlArray("BotShu")]
             public String[] BottomBroadcastLines;
             public string ReaderType;
             public int FirstChar, lastChar;
@@ -262,7 +262,7 @@ namespace EmvMenu
                 if (OldVerNode != null) OldVer = OldVerNode[0].InnerText;
             }
             XmlDocument LoadDoc = new XmlDocument();
-            LoadDoc.Load(dlPath + "\\Download.xml");
+            LoadDoc.Load(dlPath + "\\Download.Xml");
 // ReSharper disable PossibleNullReferenceException
             if (LoadDoc.SelectNodes("/DownLoad-Files-List/file-Obj/FVV")[0].InnerText.Equals(OldVer))
 // ReSharper restore PossibleNullReferenceException
