@@ -57,6 +57,7 @@ namespace EmvMenu
             this.Controls.Add(this.Bitul);
             this.Controls.Add(this.Ishur);
             this.Controls.Add(this.Txt);
+            this.CancelButton = this.Bitul;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -228,6 +228,7 @@ namespace EmvMenu
             this.Com_Port.Location = new System.Drawing.Point(415, 12);
             this.Com_Port.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.Com_Port.Name = "Com_Port";
+            this.Com_Port.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.Com_Port.Size = new System.Drawing.Size(70, 20);
             this.Com_Port.TabIndex = 21;
             // 
@@ -244,6 +245,7 @@ namespace EmvMenu
             this.Niar.Location = new System.Drawing.Point(415, 39);
             this.Niar.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.Niar.Name = "Niar";
+            this.Niar.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.Niar.Size = new System.Drawing.Size(70, 20);
             this.Niar.TabIndex = 23;
             // 
@@ -260,6 +262,7 @@ namespace EmvMenu
             this.PrintType.Location = new System.Drawing.Point(415, 66);
             this.PrintType.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.PrintType.Name = "PrintType";
+            this.PrintType.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.PrintType.Size = new System.Drawing.Size(70, 20);
             this.PrintType.TabIndex = 25;
             // 
@@ -276,6 +279,7 @@ namespace EmvMenu
             this.FirstChar.Location = new System.Drawing.Point(415, 93);
             this.FirstChar.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.FirstChar.Name = "FirstChar";
+            this.FirstChar.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.FirstChar.Size = new System.Drawing.Size(70, 20);
             this.FirstChar.TabIndex = 27;
             // 
@@ -292,6 +296,7 @@ namespace EmvMenu
             this.lastChar.Location = new System.Drawing.Point(415, 120);
             this.lastChar.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.lastChar.Name = "lastChar";
+            this.lastChar.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.lastChar.Size = new System.Drawing.Size(70, 20);
             this.lastChar.TabIndex = 29;
             // 
@@ -308,6 +313,7 @@ namespace EmvMenu
             this.LogoH.Location = new System.Drawing.Point(415, 147);
             this.LogoH.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.LogoH.Name = "LogoH";
+            this.LogoH.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.LogoH.Size = new System.Drawing.Size(70, 20);
             this.LogoH.TabIndex = 31;
             // 
@@ -324,6 +330,7 @@ namespace EmvMenu
             this.PinPadEnum.Location = new System.Drawing.Point(415, 174);
             this.PinPadEnum.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.PinPadEnum.Name = "PinPadEnum";
+            this.PinPadEnum.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.PinPadEnum.Size = new System.Drawing.Size(70, 20);
             this.PinPadEnum.TabIndex = 33;
             // 
@@ -340,6 +347,7 @@ namespace EmvMenu
             this.LeftEdge.Location = new System.Drawing.Point(415, 201);
             this.LeftEdge.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.LeftEdge.Name = "LeftEdge";
+            this.LeftEdge.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.LeftEdge.Size = new System.Drawing.Size(70, 20);
             this.LeftEdge.TabIndex = 35;
             // 
@@ -356,6 +364,7 @@ namespace EmvMenu
             this.RightEdge.Location = new System.Drawing.Point(415, 228);
             this.RightEdge.Maximum = new decimal(new int[] { 9999, 0, 0, 0 });
             this.RightEdge.Name = "RightEdge";
+            this.RightEdge.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.RightEdge.Size = new System.Drawing.Size(70, 20);
             this.RightEdge.TabIndex = 37;
             // 
@@ -434,6 +443,7 @@ namespace EmvMenu
             this.Controls.Add(this.lblProgPath);
             this.Controls.Add(this.DataPath);
             this.Controls.Add(this.lblDataPath);
+            this.CancelButton = this.Bitul;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
