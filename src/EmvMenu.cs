@@ -178,7 +178,7 @@ namespace EmvMenu
             String theDir = System.Environment.CurrentDirectory;
 
             Directory.SetCurrentDirectory(GlobalState.Setting.DataPath);
-            if (!File.Exists(Fname)) return;
+            if (!File.Exists(Fname)) { Directory.SetCurrentDirectory(theDir); return; }
             try
             {
                 Process proc = new Process
@@ -284,7 +284,7 @@ namespace EmvMenu
             ProcessStartInfo startInfo = new ProcessStartInfo
             {
                     FileName = Path.Combine("Extractor.Exe"),
-                    Arguments = Path.Combine(dlPath, DZip) + " " + GlobalState.Setting.ProgPath + " " + dlPath + "\\Download.Xml"
+                    Arguments = "\"" + Path.Combine(dlPath, DZip) + "\" \"" + GlobalState.Setting.ProgPath + "\" \"" + dlPath + "\\Download.Xml\""
             };
             Process.Start(startInfo);
             // The process ends without waiting for Extractor.Exe, so its own files in ProgPath are

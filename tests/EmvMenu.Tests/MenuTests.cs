@@ -151,6 +151,12 @@ namespace EmvMenu.Tests
             Click("Reports_Click");
             Click("PrmView_Click");
             Assert.Equal(new[] { "StatView.exe " + Dir + " ", "TermDataview.exe " + Dir + " " }, Log());
+
+            // With the program missing from DataPath, the menu's own folder stays current.
+            Directory.CreateDirectory("DownLoad");
+            GlobalState.Setting.DataPath = Path.Combine(Dir, "DownLoad");
+            Click("Reports_Click");
+            Assert.Equal(Dir, Environment.CurrentDirectory);
         }
 
         [Fact]
