@@ -25,12 +25,7 @@ namespace EmvMenu
             public String printer;
             public String Logo;
             public String[] TopShu;
-            /// <summary>
-            /// The XML element stays "BotShu", so renaming this field does not change the settings
-            /// file format.
-            /// </summary>
-            [System.Xml.Serialization.XmlArray("BotShu")]
-            public String[] BottomBroadcastLines;
+            public String[] BotShu;
             public string ReaderType;
             public int FirstChar, lastChar;
             public int LogoH;
@@ -77,15 +72,15 @@ namespace EmvMenu
                 Setting.PitKit = true;
                 Setting.PinPadType = "Verifone";
                 Setting.TopShu = new String[3];
-                Setting.BottomBroadcastLines = new String[3];
+                Setting.BotShu = new String[3];
                 Setting.LeftEdge = 0;
                 Setting.RightEdge = 0;
-                // Each broadcast array gets three empty lines, so a new file holds three elements
+                // TopShu and BotShu each get three empty lines, so a new file holds three elements
                 // for each.
                 for (int i = 0; i <= 2; i++)
                 {
                     Setting.TopShu[i] = "";
-                    Setting.BottomBroadcastLines[i] = "";
+                    Setting.BotShu[i] = "";
                 }
                 SaveSetting();
             }

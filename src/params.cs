@@ -32,9 +32,9 @@ namespace EmvMenu
             TopShu1.Text = GlobalState.Setting.TopShu[0];
             TopShu2.Text = GlobalState.Setting.TopShu[1];
             TopShu3.Text = GlobalState.Setting.TopShu[2];
-            BotShu1.Text = GlobalState.Setting.BottomBroadcastLines[0];
-            BotShu2.Text = GlobalState.Setting.BottomBroadcastLines[1];
-            BotShu3.Text = GlobalState.Setting.BottomBroadcastLines[2];
+            BotShu1.Text = GlobalState.Setting.BotShu[0];
+            BotShu2.Text = GlobalState.Setting.BotShu[1];
+            BotShu3.Text = GlobalState.Setting.BotShu[2];
         }
 
         private void Ishur_Click(object sender, EventArgs e)
@@ -56,7 +56,7 @@ namespace EmvMenu
             GlobalState.Setting.RightEdge = (int)RightEdge.Value;
             GlobalState.Setting.PitKit = PitKit.Checked;
             GlobalState.Setting.TopShu = new String[] { TopShu1.Text, TopShu2.Text, TopShu3.Text };
-            GlobalState.Setting.BottomBroadcastLines = new String[] { BotShu1.Text, BotShu2.Text, BotShu3.Text };
+            GlobalState.Setting.BotShu = new String[] { BotShu1.Text, BotShu2.Text, BotShu3.Text };
             GlobalState.SaveSetting();
             Close();
         }

@@ -220,7 +220,7 @@ namespace EmvMenu.Tests
             Assert.Equal("Zebra", GlobalState.Setting.printer);
             Assert.Equal(80, GlobalState.Setting.Niar);
             Assert.False(GlobalState.Setting.PitKit);
-            Assert.Equal(new[] { "", "תודה", "" }, GlobalState.Setting.BottomBroadcastLines);
+            Assert.Equal(new[] { "", "תודה", "" }, GlobalState.Setting.BotShu);
 
             string saved = File.ReadAllText("GashEmv007.xml");
             Click("Tavla_Click", dialog: f =>
