@@ -51,8 +51,8 @@ namespace EmvMenu
             // The file name is relative to the current directory. For example, a product name of
             // "EmvMenu" and KupaNo 7 give "GashEmv007.xml".
             System.IO.FileStream fs = new System.IO.FileStream(System.Windows.Forms.Application.ProductName.Replace("EmvMenu", "GashEmv") + KupaNo.ToString("000") + ".xml", System.IO.FileMode.Create);
-            System.Xml.Serialization.XmlSerializer sex = new System.Xml.Serialization.XmlSerializer(Setting.GetType());
-            sex.Serialize(fs, Setting);
+            System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(Setting.GetType());
+            serializer.Serialize(fs, Setting);
             fs.Close();
         }
         public static void LoadSetting()
@@ -85,8 +85,8 @@ namespace EmvMenu
                 SaveSetting();
             }
             System.IO.FileStream fs = new System.IO.FileStream(fName, System.IO.FileMode.Open);
-            System.Xml.Serialization.XmlSerializer sex = new System.Xml.Serialization.XmlSerializer(Setting.GetType());
-            Setting = (MySettings)sex.Deserialize(fs);
+            System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(Setting.GetType());
+            Setting = (MySettings)serializer.Deserialize(fs);
             fs.Close();
         }
 
@@ -378,10 +378,10 @@ namespace EmvMenu
         /// <summary>
         /// This reverses UTF-16 chars one by one, for example "abc" gives "cba".
         /// </summary>
-        public string ReverseString(string srtVarable)
+        public string ReverseString(string str)
         {
             string TempStr = string.Empty;
-            foreach (char x in srtVarable.Reverse())
+            foreach (char x in str.Reverse())
             {
                 TempStr = TempStr + x;
             }
