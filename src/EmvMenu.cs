@@ -278,7 +278,7 @@ namespace EmvMenu
                                                      MessageBoxOptions.RtlReading, false);
             ProcessStartInfo startInfo = new ProcessStartInfo
             {
-                    FileName = Path.Combine("Extractor.Exe"),
+                    FileName = "Extractor.Exe",
                     Arguments = "\"" + Path.Combine(dlPath, DZip) + "\" \"" + GlobalState.Setting.ProgPath + "\" \"" + dlPath + "\\Download.Xml\""
             };
             Process.Start(startInfo);
@@ -366,8 +366,7 @@ namespace EmvMenu
                 // Any exception here, such as a line without ':', leaves the labels as they stood.
                 // The version is shown as Major.Minor, for example "3.2".
                 Version v = Assembly.LoadFrom("Emvinterface.dll").GetName().Version;
-                String ver = v.Major.ToString() + "." + v.Minor.ToString();
-                Shem.Text = Shem.Text + " גרסה : " + ver;
+                Shem.Text = Shem.Text + " גרסה : " + v.Major + "." + v.Minor;
             }
             catch
             {
