@@ -231,7 +231,7 @@ namespace EmvMenu
             this.RightToLeftLayout = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "תפריט ניהול אשראית EMV";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.EmvMenu_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

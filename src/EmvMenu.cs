@@ -143,7 +143,7 @@ namespace EmvMenu
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void EmvMenu_Load(object sender, EventArgs e)
         {
             // A missing or non-numeric "emda" leaves KupaNo at 0. The variable is then set to "1"
             // for this process and the programs it starts later.
